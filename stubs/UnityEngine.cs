@@ -8,7 +8,7 @@ using System.Collections.Generic;
 namespace UnityEngine {
 	public class MonoBehaviour {
 		static float time;
-		static List<(float, IEnumerator)> waiting = new List<(float, IEnumerator)> ();
+		static List<(float due, IEnumerator routine)> waiting = new List<(float, IEnumerator)> ();
 
 		public void StartCoroutine (IEnumerator routine) {
 			Resume (routine);
@@ -23,9 +23,9 @@ namespace UnityEngine {
 		public static void Frame (float seconds) {
 			time += seconds;
 			foreach (var w in waiting.ToArray ())
-				if (w.Item1 <= time) {
+				if (w.due <= time) {
 					waiting.Remove (w);
-					Resume (w.Item2);
+					Resume (w.routine);
 				}
 		}
 	}
